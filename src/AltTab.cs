@@ -7,9 +7,9 @@ namespace alttabtuner
 		private string HKCUPath = @"Software\Microsoft\Windows\CurrentVersion\Explorer\AltTab";
 		public AltTab()
 		{
-			// Runs on every construction, so creating an AltTab writes MinThumbSizePcent = 100 to
-			// the registry before anything is read.
-			MinThumbSizePcent = 100;
+			// MinThumbSizePcent = 100 is written only while no value is stored, so a stored one is kept.
+			if (GetAltTabValue("MinThumbSizePcent", null) == null)
+				MinThumbSizePcent = 100;
 		}
 
 		private void SetAltTabValue(string cName, int iValue)
@@ -19,8 +19,9 @@ namespace alttabtuner
 			// first write.
 			if (rk == null)
 			{
-				rk = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true);
-				rk = rk.CreateSubKey("AltTab");
+				RegistryKey rkExplorer = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true);
+				rk = rkExplorer.CreateSubKey("AltTab");
+				rkExplorer.Close();
 			}
 				
 			// Zero means "use the system default": the value is removed instead of stored, and the

@@ -187,9 +187,11 @@ namespace alttabtuner
 			// If the key is missing, it is created one level at a time under Software.
 			RegistryKey SubKey = regKeySettings.OpenSubKey(rkey, true);
 			if (SubKey == null) {
-				SubKey = regKeySettings.OpenSubKey("Software", true);
-				SubKey = SubKey.CreateSubKey("Talvevia");
-				SubKey = SubKey.CreateSubKey("AltTabTuner");
+				RegistryKey SoftwareKey = regKeySettings.OpenSubKey("Software", true);
+				RegistryKey VendorKey = SoftwareKey.CreateSubKey("Talvevia");
+				SoftwareKey.Close();
+				SubKey = VendorKey.CreateSubKey("AltTabTuner");
+				VendorKey.Close();
 			}
 			SubKey.SetValue("LangID", comboBox1.SelectedIndex);
 			SubKey.Close();
@@ -383,10 +385,11 @@ namespace alttabtuner
     }
     private void CheckUpdates() {
       try {
-        System.Net.WebClient web = new System.Net.WebClient();
-        System.IO.Stream s = web.OpenRead("http://dradavia.com/updates/alttabtuner.txt");
-        System.IO.StreamReader r = new System.IO.StreamReader(s);
-        string version = r.ReadToEnd().Trim().ToLower();
+        string version;
+        using (System.Net.WebClient web = new System.Net.WebClient())
+        using (System.IO.Stream s = web.OpenRead("http://dradavia.com/updates/alttabtuner.txt"))
+        using (System.IO.StreamReader r = new System.IO.StreamReader(s))
+          version = r.ReadToEnd().Trim().ToLower();
         // The trimmed, lowercased texts are compared, and any mismatch triggers the prompt, not
         // only a higher version.
         if (!version.Equals(Application.ProductVersion.ToLower().Trim())) {

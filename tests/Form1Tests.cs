@@ -150,9 +150,11 @@ namespace alttabtuner.Tests
 			Save(AltTabKey, "TopMarginPx", 40);
 			Save(AltTabKey, "FadeOut_ms", 2500);
 			Save(AltTabKey, "FinalAlpha", 200);
+			Save(AltTabKey, "MinThumbSizePcent", 50);
 			Save(ExplorerKey, "AltTabSettings", 1);
 			Save(SettingsKey, "LangID", 1);
 			Open();
+			Assert.Equal(50, Saved(AltTabKey, "MinThumbSizePcent"));
 			Assert.Equal(40, Get<TrackBar>("trkTopMarginPx").Value);
 			Assert.Equal(40m, Get<NumericUpDown>("udTopMarginPx").Value);
 			Assert.Equal(2500m, Get<NumericUpDown>("udFadeOut_ms").Value);
