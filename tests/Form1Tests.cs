@@ -237,9 +237,13 @@ namespace alttabtuner.Tests
 			Assert.Equal(120, Get<TrackBar>("trkSideMarginPx").Value);
 		}
 
+		// Mono reads a name only when asked, so a process that ends meanwhile is skipped.
 		static int[] Shells()
 		{
-			return Process.GetProcesses().Where(p => p.ProcessName.ToLower().StartsWith("explorer")).Select(p => p.Id).ToArray();
+			return Process.GetProcesses().Where(p => {
+				try { return p.ProcessName.ToLower().StartsWith("explorer"); }
+				catch (InvalidOperationException) { return false; }
+			}).Select(p => p.Id).ToArray();
 		}
 
 		[Fact]
